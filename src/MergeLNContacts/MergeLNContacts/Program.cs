@@ -17,7 +17,7 @@ namespace LotusNotesToVCF
     {
         public static string ToTitleCase(this string title)
         {
-            return System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(title.ToLower());
+            return CultureInfo.CurrentCulture.TextInfo.ToTitleCase(title.ToLower());
         }
 
         public static string MESS = "Top 10 Messages for each file will be processed in Trial version. " + Environment.NewLine + "Click on Buy now to purchase the full version.";
